@@ -334,5 +334,35 @@ namespace XElvimexCM030MCLLib
     /// </summary>
     [ComVisible(false)]
     public delegate void _DXElvimexCamEvents_EEPROMAreaChangedEventHandler();
+
+    /// <summary>
+    ///_DXElvimexCamEvents_Event
+    /// </summary>
+    [ComEventInterface(typeof(_DXElvimexCamEvents), typeof(_DXElvimexCamEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DXElvimexCamEvents_Event
+    {
+        event _DXElvimexCamEvents_OnlineStatusChangedEventHandler OnlineStatusChanged;
+        event _DXElvimexCamEvents_SynchronizationStatusChangedEventHandler SynchronizationStatusChanged;
+        event _DXElvimexCamEvents_SendingToCameraStatusChangedEventHandler SendingToCameraStatusChanged;
+        event _DXElvimexCamEvents_ReceivingFromCameraStatusChangedEventHandler ReceivingFromCameraStatusChanged;
+        event _DXElvimexCamEvents_CommPortChangedEventHandler CommPortChanged;
+        event _DXElvimexCamEvents_ModelNameChangedEventHandler ModelNameChanged;
+        event _DXElvimexCamEvents_CameraIDChangedEventHandler CameraIDChanged;
+        event _DXElvimexCamEvents_FirmwareVersionChangedEventHandler FirmwareVersionChanged;
+        event _DXElvimexCamEvents_UserIDChangedEventHandler UserIDChanged;
+        event _DXElvimexCamEvents_ShutterModeChangedEventHandler ShutterModeChanged;
+        event _DXElvimexCamEvents_ShutterSpeedChangedEventHandler ShutterSpeedChanged;
+        event _DXElvimexCamEvents_ProgrammableExposureChangedEventHandler ProgrammableExposureChanged;
+        event _DXElvimexCamEvents_TriggerModeChangedEventHandler TriggerModeChanged;
+        event _DXElvimexCamEvents_TriggerPolarityChangedEventHandler TriggerPolarityChanged;
+        event _DXElvimexCamEvents_TriggerInputChangedEventHandler TriggerInputChanged;
+        event _DXElvimexCamEvents_BitAllocationChangedEventHandler BitAllocationChanged;
+        event _DXElvimexCamEvents_ScanFormatChangedEventHandler ScanFormatChanged;
+        event _DXElvimexCamEvents_VBinningChangedEventHandler VBinningChanged;
+        event _DXElvimexCamEvents_GainLevelChangedEventHandler GainLevelChanged;
+        event _DXElvimexCamEvents_BlackLevelChangedEventHandler BlackLevelChanged;
+        event _DXElvimexCamEvents_EEPROMAreaChangedEventHandler EEPROMAreaChanged;
+    }
 }
 #pragma warning restore 1591

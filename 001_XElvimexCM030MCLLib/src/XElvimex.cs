@@ -16,6 +16,259 @@ namespace XElvimexCM030MCLLib
     [ComImport()]
     public class XElvimexCamClass : _DXElvimexCam, XElvimexCam, _DXElvimexCamEvents_Event
     {
+        [DispId(1)]
+        public virtual extern bool ShowAboutWindow
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(2)]
+        public virtual extern bool ShowCommunicationWindow
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(3)]
+        public virtual extern bool ShowControlWindow
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(4)]
+        public virtual extern int CommClass
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(5)]
+        public virtual extern int CommPort
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(6)]
+        public virtual extern int FirmwareVersion
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(7)]
+        public virtual extern string CameraID
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(8)]
+        public virtual extern string ModelName
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(9)]
+        public virtual extern string UserID
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(10)]
+        public virtual extern int EEPROMArea
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(11)]
+        public virtual extern string EEPROMAreaString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(12)]
+        public virtual extern int ShutterMode
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(13)]
+        public virtual extern string ShutterModeString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(14)]
+        public virtual extern int ShutterSpeed
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(15)]
+        public virtual extern string ShutterSpeedString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(16)]
+        public virtual extern int ProgrammableExposure
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(17)]
+        public virtual extern int TriggerMode
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(18)]
+        public virtual extern string TriggerModeString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(19)]
+        public virtual extern int TriggerPolarity
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(20)]
+        public virtual extern string TriggerPolarityString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(21)]
+        public virtual extern int TriggerInput
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(22)]
+        public virtual extern string TriggerInputString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(23)]
+        public virtual extern int BitAllocation
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(24)]
+        public virtual extern string BitAllocationString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(25)]
+        public virtual extern int ScanFormat
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(26)]
+        public virtual extern string ScanFormatString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(27)]
+        public virtual extern int VBinning
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(28)]
+        public virtual extern string VBinningString
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(29)]
+        public virtual extern int GainLevel
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [DispId(30)]
+        public virtual extern int BlackLevel
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_OnlineStatusChangedEventHandler OnlineStatusChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_SynchronizationStatusChangedEventHandler SynchronizationStatusChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_SendingToCameraStatusChangedEventHandler SendingToCameraStatusChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ReceivingFromCameraStatusChangedEventHandler ReceivingFromCameraStatusChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_CommPortChangedEventHandler CommPortChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ModelNameChangedEventHandler ModelNameChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_CameraIDChangedEventHandler CameraIDChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_FirmwareVersionChangedEventHandler FirmwareVersionChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_UserIDChangedEventHandler UserIDChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ShutterModeChangedEventHandler ShutterModeChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ShutterSpeedChangedEventHandler ShutterSpeedChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ProgrammableExposureChangedEventHandler ProgrammableExposureChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_TriggerModeChangedEventHandler TriggerModeChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_TriggerPolarityChangedEventHandler TriggerPolarityChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_TriggerInputChangedEventHandler TriggerInputChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_BitAllocationChangedEventHandler BitAllocationChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_ScanFormatChangedEventHandler ScanFormatChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_VBinningChangedEventHandler VBinningChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_GainLevelChangedEventHandler GainLevelChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_BlackLevelChangedEventHandler BlackLevelChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DXElvimexCamEvents_EEPROMAreaChangedEventHandler EEPROMAreaChanged;
+
         /// <summary>
         /// The bodies are supplied by the runtime's COM interop. The extern methods have no managed
         /// code, and editing a signature changes what is sent over IDispatch.
@@ -236,6 +489,96 @@ namespace XElvimexCM030MCLLib
     public interface _DXElvimexCam
     {
         
+        [DispId(1)]
+        bool ShowAboutWindow { get; set; }
+        
+        [DispId(2)]
+        bool ShowCommunicationWindow { get; set; }
+        
+        [DispId(3)]
+        bool ShowControlWindow { get; set; }
+        
+        [DispId(4)]
+        int CommClass { get; set; }
+        
+        [DispId(5)]
+        int CommPort { get; set; }
+        
+        [DispId(6)]
+        int FirmwareVersion { get; set; }
+        
+        [DispId(7)]
+        string CameraID { get; set; }
+        
+        [DispId(8)]
+        string ModelName { get; set; }
+        
+        [DispId(9)]
+        string UserID { get; set; }
+        
+        [DispId(10)]
+        int EEPROMArea { get; set; }
+        
+        [DispId(11)]
+        string EEPROMAreaString { get; set; }
+        
+        [DispId(12)]
+        int ShutterMode { get; set; }
+        
+        [DispId(13)]
+        string ShutterModeString { get; set; }
+        
+        [DispId(14)]
+        int ShutterSpeed { get; set; }
+        
+        [DispId(15)]
+        string ShutterSpeedString { get; set; }
+        
+        [DispId(16)]
+        int ProgrammableExposure { get; set; }
+        
+        [DispId(17)]
+        int TriggerMode { get; set; }
+        
+        [DispId(18)]
+        string TriggerModeString { get; set; }
+        
+        [DispId(19)]
+        int TriggerPolarity { get; set; }
+        
+        [DispId(20)]
+        string TriggerPolarityString { get; set; }
+        
+        [DispId(21)]
+        int TriggerInput { get; set; }
+        
+        [DispId(22)]
+        string TriggerInputString { get; set; }
+        
+        [DispId(23)]
+        int BitAllocation { get; set; }
+        
+        [DispId(24)]
+        string BitAllocationString { get; set; }
+        
+        [DispId(25)]
+        int ScanFormat { get; set; }
+        
+        [DispId(26)]
+        string ScanFormatString { get; set; }
+        
+        [DispId(27)]
+        int VBinning { get; set; }
+        
+        [DispId(28)]
+        string VBinningString { get; set; }
+        
+        [DispId(29)]
+        int GainLevel { get; set; }
+        
+        [DispId(30)]
+        int BlackLevel { get; set; }
+        
         /// <summary>
         /// Each signature here must agree with the one on XElvimexCamClass, including its
         /// marshaling attributes, because the class implements this interface.
@@ -418,5 +761,12 @@ namespace XElvimexCM030MCLLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(70)]
         int AutoSelectCommunication(ref int pnClass, ref int pnPort, int nShowProgressBar);
+    }
+
+    [Guid("3406873C-0CCE-44E1-ADF3-E7F844390DC5")]
+    [CoClass(typeof(XElvimexCamClass))]
+    [ComImport()]
+    public interface XElvimexCam : _DXElvimexCam, _DXElvimexCamEvents_Event
+    {
     }
 }

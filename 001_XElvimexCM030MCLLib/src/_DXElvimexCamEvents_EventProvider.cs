@@ -1525,6 +1525,27 @@ namespace XElvimexCM030MCLLib
                 System.Threading.Monitor.Exit(this);
             }
         }
+        event _DXElvimexCamEvents_OnlineStatusChangedEventHandler _DXElvimexCamEvents_Event.OnlineStatusChanged { add { add_OnlineStatusChanged(value); } remove { remove_OnlineStatusChanged(value); } }
+        event _DXElvimexCamEvents_SynchronizationStatusChangedEventHandler _DXElvimexCamEvents_Event.SynchronizationStatusChanged { add { add_SynchronizationStatusChanged(value); } remove { remove_SynchronizationStatusChanged(value); } }
+        event _DXElvimexCamEvents_SendingToCameraStatusChangedEventHandler _DXElvimexCamEvents_Event.SendingToCameraStatusChanged { add { add_SendingToCameraStatusChanged(value); } remove { remove_SendingToCameraStatusChanged(value); } }
+        event _DXElvimexCamEvents_ReceivingFromCameraStatusChangedEventHandler _DXElvimexCamEvents_Event.ReceivingFromCameraStatusChanged { add { add_ReceivingFromCameraStatusChanged(value); } remove { remove_ReceivingFromCameraStatusChanged(value); } }
+        event _DXElvimexCamEvents_CommPortChangedEventHandler _DXElvimexCamEvents_Event.CommPortChanged { add { add_CommPortChanged(value); } remove { remove_CommPortChanged(value); } }
+        event _DXElvimexCamEvents_ModelNameChangedEventHandler _DXElvimexCamEvents_Event.ModelNameChanged { add { add_ModelNameChanged(value); } remove { remove_ModelNameChanged(value); } }
+        event _DXElvimexCamEvents_CameraIDChangedEventHandler _DXElvimexCamEvents_Event.CameraIDChanged { add { add_CameraIDChanged(value); } remove { remove_CameraIDChanged(value); } }
+        event _DXElvimexCamEvents_FirmwareVersionChangedEventHandler _DXElvimexCamEvents_Event.FirmwareVersionChanged { add { add_FirmwareVersionChanged(value); } remove { remove_FirmwareVersionChanged(value); } }
+        event _DXElvimexCamEvents_UserIDChangedEventHandler _DXElvimexCamEvents_Event.UserIDChanged { add { add_UserIDChanged(value); } remove { remove_UserIDChanged(value); } }
+        event _DXElvimexCamEvents_ShutterModeChangedEventHandler _DXElvimexCamEvents_Event.ShutterModeChanged { add { add_ShutterModeChanged(value); } remove { remove_ShutterModeChanged(value); } }
+        event _DXElvimexCamEvents_ShutterSpeedChangedEventHandler _DXElvimexCamEvents_Event.ShutterSpeedChanged { add { add_ShutterSpeedChanged(value); } remove { remove_ShutterSpeedChanged(value); } }
+        event _DXElvimexCamEvents_ProgrammableExposureChangedEventHandler _DXElvimexCamEvents_Event.ProgrammableExposureChanged { add { add_ProgrammableExposureChanged(value); } remove { remove_ProgrammableExposureChanged(value); } }
+        event _DXElvimexCamEvents_TriggerModeChangedEventHandler _DXElvimexCamEvents_Event.TriggerModeChanged { add { add_TriggerModeChanged(value); } remove { remove_TriggerModeChanged(value); } }
+        event _DXElvimexCamEvents_TriggerPolarityChangedEventHandler _DXElvimexCamEvents_Event.TriggerPolarityChanged { add { add_TriggerPolarityChanged(value); } remove { remove_TriggerPolarityChanged(value); } }
+        event _DXElvimexCamEvents_TriggerInputChangedEventHandler _DXElvimexCamEvents_Event.TriggerInputChanged { add { add_TriggerInputChanged(value); } remove { remove_TriggerInputChanged(value); } }
+        event _DXElvimexCamEvents_BitAllocationChangedEventHandler _DXElvimexCamEvents_Event.BitAllocationChanged { add { add_BitAllocationChanged(value); } remove { remove_BitAllocationChanged(value); } }
+        event _DXElvimexCamEvents_ScanFormatChangedEventHandler _DXElvimexCamEvents_Event.ScanFormatChanged { add { add_ScanFormatChanged(value); } remove { remove_ScanFormatChanged(value); } }
+        event _DXElvimexCamEvents_VBinningChangedEventHandler _DXElvimexCamEvents_Event.VBinningChanged { add { add_VBinningChanged(value); } remove { remove_VBinningChanged(value); } }
+        event _DXElvimexCamEvents_GainLevelChangedEventHandler _DXElvimexCamEvents_Event.GainLevelChanged { add { add_GainLevelChanged(value); } remove { remove_GainLevelChanged(value); } }
+        event _DXElvimexCamEvents_BlackLevelChangedEventHandler _DXElvimexCamEvents_Event.BlackLevelChanged { add { add_BlackLevelChanged(value); } remove { remove_BlackLevelChanged(value); } }
+        event _DXElvimexCamEvents_EEPROMAreaChangedEventHandler _DXElvimexCamEvents_Event.EEPROMAreaChanged { add { add_EEPROMAreaChanged(value); } remove { remove_EEPROMAreaChanged(value); } }
         #endregion
         #region Constructor/Destructor
         /// <summary>
