@@ -120,6 +120,20 @@ public class InteropEventTests
         Assert.Equal(1, runs);
     }
 
+    [Fact]
+    public void DisposingTheProviderUnadvisesEverySinkStillAdvised()
+    {
+        var control = new RecordingControl();
+        var events = EventsOf(control);
+        events.GainLevelChanged += () => { };
+        events.BlackLevelChanged += () => { };
+
+        // The connection point is released last; a managed one, as here, is refused by
+        // Marshal.ReleaseComObject with ArgumentException.
+        Assert.Throws<ArgumentException>(() => ((IDisposable)events).Dispose());
+        Assert.Empty(control.Sinks);
+    }
+
     // Does the control's part for the rules above: one connection point whose advised sinks the
     // test raises itself, and whose lookup can be made to fail once.
     class RecordingControl : IConnectionPointContainer, IConnectionPoint

@@ -8,8 +8,8 @@ namespace XElvimexCM030MCLLib
     /// Implements the _DXElvimexCamEvents_Event add/remove pairs over a single COM connection point
     /// shared by all twenty-one events. Every subscription is its own advised
     /// _DXElvimexCamEvents_SinkHelper with its own cookie, kept in m_aEventSinkHelpers until the
-    /// matching remove_ call. The container is held for the provider's lifetime. The connection
-    /// point is looked up on first use and dropped again when the last sink goes.
+    /// matching remove_ call or Dispose. The container is held for the provider's lifetime. The
+    /// connection point is looked up on first use and dropped again when the last sink goes.
     /// </summary>
     internal sealed class _DXElvimexCamEvents_EventProvider : _DXElvimexCamEvents_Event, IDisposable
     {
@@ -22,7 +22,7 @@ namespace XElvimexCM030MCLLib
         IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Holds only _DXElvimexCamEvents_SinkHelper entries, one per add_ call, across all events.
-        /// It is null until Init runs and again after the last removal.
+        /// It is null until Init runs and again after the last removal or Dispose.
         /// </summary>
         ArrayList m_aEventSinkHelpers;
         /// <summary>
@@ -34,7 +34,8 @@ namespace XElvimexCM030MCLLib
         /// <summary>
         /// Looks up the connection point and starts an empty sink list. It runs under the caller's
         /// lock and only when m_ConnectionPoint is null: on the first subscription, and again after
-        /// the last sink has been removed. It can repeat because the container is still held.
+        /// the last sink has been removed or Dispose has run. It can repeat because the container
+        /// is still held.
         /// </summary>
         private void Init()
         {
@@ -1558,11 +1559,28 @@ namespace XElvimexCM030MCLLib
             return;
         }
         /// <summary>
-        /// Only suppresses finalization. Sinks are unadvised, and the connection point released,
-        /// only by the remove_ methods, so each added handler has to be removed there.
+        /// Unadvises every sink still advised and releases the connection point, so that the
+        /// control calls none of their handlers once the provider is gone.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DXElvimexCamEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    IConnectionPoint connectionPoint = m_ConnectionPoint;
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         #endregion
