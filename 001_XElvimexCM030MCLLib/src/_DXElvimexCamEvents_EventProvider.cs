@@ -1571,10 +1571,9 @@ namespace XElvimexCM030MCLLib
                 {
                     foreach (_DXElvimexCamEvents_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                    IConnectionPoint connectionPoint = m_ConnectionPoint;
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
-                    Marshal.ReleaseComObject(connectionPoint);
                 }
             }
             finally
