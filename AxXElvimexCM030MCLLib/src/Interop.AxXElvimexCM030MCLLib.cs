@@ -878,8 +878,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CheckSending", ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CheckSending();
-            return ret;
+            return ocx.CheckSending();
         }
 
         public virtual bool CheckReceiving()
@@ -887,8 +886,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CheckReceiving", ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CheckReceiving();
-            return ret;
+            return ocx.CheckReceiving();
         }
 
         /// <summary>
@@ -901,8 +899,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskEEPROMAreaRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskEEPROMAreaRange(nMinMax);
-            return ret;
+            return ocx.AskEEPROMAreaRange(nMinMax);
         }
 
         /// <summary>
@@ -914,8 +911,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskEEPROMAreaString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskEEPROMAreaString(nIndex);
-            return ret;
+            return ocx.AskEEPROMAreaString(nIndex);
         }
 
         public virtual int AskShutterModeRange(int nMinMax)
@@ -923,8 +919,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterModeRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskShutterModeRange(nMinMax);
-            return ret;
+            return ocx.AskShutterModeRange(nMinMax);
         }
 
         public virtual string AskShutterModeString(int nIndex)
@@ -932,8 +927,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterModeString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskShutterModeString(nIndex);
-            return ret;
+            return ocx.AskShutterModeString(nIndex);
         }
 
         public virtual int AskShutterSpeedRange(int nMinMax)
@@ -941,8 +935,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterSpeedRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskShutterSpeedRange(nMinMax);
-            return ret;
+            return ocx.AskShutterSpeedRange(nMinMax);
         }
 
         public virtual string AskShutterSpeedString(int nIndex)
@@ -950,8 +943,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterSpeedString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskShutterSpeedString(nIndex);
-            return ret;
+            return ocx.AskShutterSpeedString(nIndex);
         }
 
         public virtual int AskProgrammableExposure(int nMinMax)
@@ -959,8 +951,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskProgrammableExposure", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskProgrammableExposure(nMinMax);
-            return ret;
+            return ocx.AskProgrammableExposure(nMinMax);
         }
 
         public virtual int AskTriggerModeRange(int nMinMax)
@@ -968,8 +959,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerModeRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskTriggerModeRange(nMinMax);
-            return ret;
+            return ocx.AskTriggerModeRange(nMinMax);
         }
 
         public virtual string AskTriggerModeString(int nIndex)
@@ -977,8 +967,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerModeString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskTriggerModeString(nIndex);
-            return ret;
+            return ocx.AskTriggerModeString(nIndex);
         }
 
         public virtual int AskTriggerPolarityRange(int nMinMax)
@@ -986,8 +975,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerPolarityRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskTriggerPolarityRange(nMinMax);
-            return ret;
+            return ocx.AskTriggerPolarityRange(nMinMax);
         }
 
         public virtual string AskTriggerPolarityString(int nIndex)
@@ -995,8 +983,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerPolarityString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskTriggerPolarityString(nIndex);
-            return ret;
+            return ocx.AskTriggerPolarityString(nIndex);
         }
 
         public virtual int AskTriggerInputRange(int nMinMax)
@@ -1004,8 +991,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerInputRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskTriggerInputRange(nMinMax);
-            return ret;
+            return ocx.AskTriggerInputRange(nMinMax);
         }
 
         public virtual string AskTriggerInputString(int nIndex)
@@ -1013,8 +999,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerInputString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskTriggerInputString(nIndex);
-            return ret;
+            return ocx.AskTriggerInputString(nIndex);
         }
 
         public virtual int AskBitAllocationRange(int nMinMax)
@@ -1022,8 +1007,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskBitAllocationRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskBitAllocationRange(nMinMax);
-            return ret;
+            return ocx.AskBitAllocationRange(nMinMax);
         }
 
         public virtual string AskBitAllocationString(int nIndex)
@@ -1031,8 +1015,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskBitAllocationString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskBitAllocationString(nIndex);
-            return ret;
+            return ocx.AskBitAllocationString(nIndex);
         }
 
         public virtual int AskScanFormatRange(int nMinMax)
@@ -1040,8 +1023,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskScanFormatRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskScanFormatRange(nMinMax);
-            return ret;
+            return ocx.AskScanFormatRange(nMinMax);
         }
 
         public virtual string AskScanFormatString(int nIndex)
@@ -1049,8 +1031,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskScanFormatString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskScanFormatString(nIndex);
-            return ret;
+            return ocx.AskScanFormatString(nIndex);
         }
 
         public virtual int AskVBinningRange(int nMinMax)
@@ -1058,8 +1039,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskVBinningRange(nMinMax);
-            return ret;
+            return ocx.AskVBinningRange(nMinMax);
         }
 
         public virtual string AskVBinningString(int nIndex)
@@ -1067,8 +1047,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskVBinningString(nIndex);
-            return ret;
+            return ocx.AskVBinningString(nIndex);
         }
 
         public virtual int AskGainLevelRange(int nMinMax)
@@ -1076,8 +1055,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskGainLevelRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskGainLevelRange(nMinMax);
-            return ret;
+            return ocx.AskGainLevelRange(nMinMax);
         }
 
         public virtual int AskBlackLevelRange(int nMinMax)
@@ -1085,8 +1063,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskBlackLevelRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskBlackLevelRange(nMinMax);
-            return ret;
+            return ocx.AskBlackLevelRange(nMinMax);
         }
 
         /// <summary>
@@ -1098,8 +1075,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMArea", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.ReadCurrentEEPROMArea();
-            return ret;
+            return ocx.ReadCurrentEEPROMArea();
         }
 
         public virtual string ReadCurrentEEPROMAreaString()
@@ -1107,8 +1083,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMAreaString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.ReadCurrentEEPROMAreaString();
-            return ret;
+            return ocx.ReadCurrentEEPROMAreaString();
         }
 
         /// <summary>
@@ -1120,8 +1095,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadSettings", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.LoadSettings();
-            return ret;
+            return ocx.LoadSettings();
         }
 
         public virtual int StoreSettings()
@@ -1129,8 +1103,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StoreSettings", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.StoreSettings();
-            return ret;
+            return ocx.StoreSettings();
         }
 
         public virtual int ReadAllFromCamera()
@@ -1138,8 +1111,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromCamera", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.ReadAllFromCamera();
-            return ret;
+            return ocx.ReadAllFromCamera();
         }
 
         public virtual int WriteAllToCamera()
@@ -1147,8 +1119,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToCamera", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.WriteAllToCamera();
-            return ret;
+            return ocx.WriteAllToCamera();
         }
 
         /// <summary>
@@ -1159,8 +1130,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromFile", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.ReadAllFromFile(bstrFileName);
-            return ret;
+            return ocx.ReadAllFromFile(bstrFileName);
         }
 
         public virtual int WriteAllToFile(string bstrFileName)
@@ -1168,8 +1138,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToFile", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.WriteAllToFile(bstrFileName);
-            return ret;
+            return ocx.WriteAllToFile(bstrFileName);
         }
 
         public virtual int WriteCameraDataToFile(string bstrFileName)
@@ -1177,8 +1146,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WriteCameraDataToFile", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.WriteCameraDataToFile(bstrFileName);
-            return ret;
+            return ocx.WriteCameraDataToFile(bstrFileName);
         }
 
         public virtual int AskCommClassRange(int nMinMax)
@@ -1186,8 +1154,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskCommClassRange(nMinMax);
-            return ret;
+            return ocx.AskCommClassRange(nMinMax);
         }
 
         public virtual string AskCommClassString(int nIndex)
@@ -1195,8 +1162,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskCommClassString(nIndex);
-            return ret;
+            return ocx.AskCommClassString(nIndex);
         }
 
         /// <summary>
@@ -1208,8 +1174,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortRange", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AskCommPortRange(nClass, nMinMax);
-            return ret;
+            return ocx.AskCommPortRange(nClass, nMinMax);
         }
 
         public virtual string AskCommPortString(int nClass, int nIndex)
@@ -1217,8 +1182,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortString", ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.AskCommPortString(nClass, nIndex);
-            return ret;
+            return ocx.AskCommPortString(nClass, nIndex);
         }
 
         /// <summary>
@@ -1230,8 +1194,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartCommunication", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.StartCommunication(nClass, nPort);
-            return ret;
+            return ocx.StartCommunication(nClass, nPort);
         }
 
         /// <summary>
@@ -1244,8 +1207,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AutoSelectCommunication", ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AutoSelectCommunication(ref pnClass, ref pnPort, nShowProgressBar);
-            return ret;
+            return ocx.AutoSelectCommunication(ref pnClass, ref pnPort, nShowProgressBar);
         }
 
         public virtual void AboutBox()
@@ -1265,8 +1227,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CheckOnline", ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CheckOnline();
-            return ret;
+            return ocx.CheckOnline();
         }
 
         public virtual bool CheckSynchronized()
@@ -1274,8 +1235,7 @@ namespace AxXElvimexCM030MCLLib {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CheckSynchronized", ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CheckSynchronized();
-            return ret;
+            return ocx.CheckSynchronized();
         }
 
         /// <summary>
