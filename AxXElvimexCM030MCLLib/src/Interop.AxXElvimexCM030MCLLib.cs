@@ -55,14 +55,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowAboutWindow", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShowAboutWindow;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowAboutWindow", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShowAboutWindow = value;
@@ -75,14 +75,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowCommunicationWindow", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShowCommunicationWindow;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowCommunicationWindow", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShowCommunicationWindow = value;
@@ -95,14 +95,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowControlWindow", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShowControlWindow;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShowControlWindow", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShowControlWindow = value;
@@ -119,14 +119,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CommClass", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.CommClass;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CommClass", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.CommClass = value;
@@ -139,14 +139,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CommPort", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.CommPort;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CommPort", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.CommPort = value;
@@ -159,14 +159,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("FirmwareVersion", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.FirmwareVersion;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("FirmwareVersion", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.FirmwareVersion = value;
@@ -179,14 +179,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CameraID", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.CameraID;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("CameraID", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.CameraID = value;
@@ -199,14 +199,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ModelName", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ModelName;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ModelName", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ModelName = value;
@@ -219,14 +219,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("UserID", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.UserID;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("UserID", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.UserID = value;
@@ -243,14 +243,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("EEPROMArea", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.EEPROMArea;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("EEPROMArea", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.EEPROMArea = value;
@@ -263,14 +263,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("EEPROMAreaString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.EEPROMAreaString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("EEPROMAreaString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.EEPROMAreaString = value;
@@ -288,14 +288,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterMode", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShutterMode;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterMode", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShutterMode = value;
@@ -308,14 +308,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterModeString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShutterModeString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterModeString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShutterModeString = value;
@@ -328,14 +328,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterSpeed", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShutterSpeed;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterSpeed", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShutterSpeed = value;
@@ -348,14 +348,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterSpeedString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ShutterSpeedString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ShutterSpeedString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ShutterSpeedString = value;
@@ -372,14 +372,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ProgrammableExposure", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ProgrammableExposure;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ProgrammableExposure", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ProgrammableExposure = value;
@@ -392,14 +392,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerMode", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerMode;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerMode", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerMode = value;
@@ -412,14 +412,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerModeString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerModeString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerModeString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerModeString = value;
@@ -432,14 +432,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerPolarity", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerPolarity;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerPolarity", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerPolarity = value;
@@ -452,14 +452,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerPolarityString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerPolarityString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerPolarityString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerPolarityString = value;
@@ -472,14 +472,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerInput", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerInput;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerInput", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerInput = value;
@@ -492,14 +492,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerInputString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.TriggerInputString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("TriggerInputString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.TriggerInputString = value;
@@ -512,14 +512,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BitAllocation", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.BitAllocation;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BitAllocation", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.BitAllocation = value;
@@ -532,14 +532,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BitAllocationString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.BitAllocationString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BitAllocationString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.BitAllocationString = value;
@@ -552,14 +552,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ScanFormat", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ScanFormat;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ScanFormat", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ScanFormat = value;
@@ -572,14 +572,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ScanFormatString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.ScanFormatString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("ScanFormatString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.ScanFormatString = value;
@@ -592,14 +592,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("VBinning", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.VBinning;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("VBinning", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.VBinning = value;
@@ -612,14 +612,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("VBinningString", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.VBinningString;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("VBinningString", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.VBinningString = value;
@@ -636,14 +636,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("GainLevel", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.GainLevel;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("GainLevel", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.GainLevel = value;
@@ -656,14 +656,14 @@ namespace AxXElvimexCM030MCLLib {
         {
             get
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BlackLevel", ActiveXInvokeKind.PropertyGet);
                 }
                 return ocx.BlackLevel;
             }
             set
             {
-                if ((ocx == null)) {
+                if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BlackLevel", ActiveXInvokeKind.PropertySet);
                 }
                 ocx.BlackLevel = value;
@@ -875,7 +875,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual bool CheckSending()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CheckSending", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.CheckSending();
@@ -883,7 +883,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual bool CheckReceiving()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CheckReceiving", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.CheckReceiving();
@@ -896,7 +896,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int AskEEPROMAreaRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskEEPROMAreaRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskEEPROMAreaRange(nMinMax);
@@ -908,7 +908,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual string AskEEPROMAreaString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskEEPROMAreaString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskEEPROMAreaString(nIndex);
@@ -916,7 +916,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskShutterModeRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterModeRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskShutterModeRange(nMinMax);
@@ -924,7 +924,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskShutterModeString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterModeString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskShutterModeString(nIndex);
@@ -932,7 +932,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskShutterSpeedRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterSpeedRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskShutterSpeedRange(nMinMax);
@@ -940,7 +940,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskShutterSpeedString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskShutterSpeedString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskShutterSpeedString(nIndex);
@@ -948,7 +948,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskProgrammableExposure(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskProgrammableExposure", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskProgrammableExposure(nMinMax);
@@ -956,7 +956,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskTriggerModeRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerModeRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerModeRange(nMinMax);
@@ -964,7 +964,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskTriggerModeString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerModeString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerModeString(nIndex);
@@ -972,7 +972,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskTriggerPolarityRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerPolarityRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerPolarityRange(nMinMax);
@@ -980,7 +980,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskTriggerPolarityString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerPolarityString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerPolarityString(nIndex);
@@ -988,7 +988,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskTriggerInputRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerInputRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerInputRange(nMinMax);
@@ -996,7 +996,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskTriggerInputString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskTriggerInputString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskTriggerInputString(nIndex);
@@ -1004,7 +1004,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskBitAllocationRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskBitAllocationRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskBitAllocationRange(nMinMax);
@@ -1012,7 +1012,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskBitAllocationString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskBitAllocationString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskBitAllocationString(nIndex);
@@ -1020,7 +1020,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskScanFormatRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskScanFormatRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskScanFormatRange(nMinMax);
@@ -1028,7 +1028,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskScanFormatString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskScanFormatString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskScanFormatString(nIndex);
@@ -1036,7 +1036,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskVBinningRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskVBinningRange(nMinMax);
@@ -1044,7 +1044,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskVBinningString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskVBinningString(nIndex);
@@ -1052,7 +1052,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskGainLevelRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskGainLevelRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskGainLevelRange(nMinMax);
@@ -1060,7 +1060,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskBlackLevelRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskBlackLevelRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskBlackLevelRange(nMinMax);
@@ -1072,7 +1072,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int ReadCurrentEEPROMArea()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMArea", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.ReadCurrentEEPROMArea();
@@ -1080,7 +1080,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string ReadCurrentEEPROMAreaString()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMAreaString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.ReadCurrentEEPROMAreaString();
@@ -1092,7 +1092,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int LoadSettings()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("LoadSettings", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.LoadSettings();
@@ -1100,7 +1100,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int StoreSettings()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("StoreSettings", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.StoreSettings();
@@ -1108,7 +1108,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int ReadAllFromCamera()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromCamera", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.ReadAllFromCamera();
@@ -1116,7 +1116,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int WriteAllToCamera()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToCamera", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.WriteAllToCamera();
@@ -1127,7 +1127,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int ReadAllFromFile(string bstrFileName)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromFile", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.ReadAllFromFile(bstrFileName);
@@ -1135,7 +1135,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int WriteAllToFile(string bstrFileName)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToFile", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.WriteAllToFile(bstrFileName);
@@ -1143,7 +1143,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int WriteCameraDataToFile(string bstrFileName)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("WriteCameraDataToFile", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.WriteCameraDataToFile(bstrFileName);
@@ -1151,7 +1151,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual int AskCommClassRange(int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskCommClassRange(nMinMax);
@@ -1159,7 +1159,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskCommClassString(int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskCommClassString(nIndex);
@@ -1171,7 +1171,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int AskCommPortRange(int nClass, int nMinMax)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortRange", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskCommPortRange(nClass, nMinMax);
@@ -1179,7 +1179,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual string AskCommPortString(int nClass, int nIndex)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortString", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AskCommPortString(nClass, nIndex);
@@ -1191,7 +1191,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int StartCommunication(int nClass, int nPort)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("StartCommunication", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.StartCommunication(nClass, nPort);
@@ -1204,7 +1204,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual int AutoSelectCommunication(ref int pnClass, ref int pnPort, int nShowProgressBar)
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AutoSelectCommunication", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.AutoSelectCommunication(ref pnClass, ref pnPort, nShowProgressBar);
@@ -1212,7 +1212,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual void AboutBox()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("AboutBox", ActiveXInvokeKind.MethodInvoke);
             }
             ocx.AboutBox();
@@ -1224,7 +1224,7 @@ namespace AxXElvimexCM030MCLLib {
         /// </summary>
         public virtual bool CheckOnline()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CheckOnline", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.CheckOnline();
@@ -1232,7 +1232,7 @@ namespace AxXElvimexCM030MCLLib {
 
         public virtual bool CheckSynchronized()
         {
-            if ((ocx == null)) {
+            if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("CheckSynchronized", ActiveXInvokeKind.MethodInvoke);
             }
             return ocx.CheckSynchronized();
@@ -1280,7 +1280,7 @@ namespace AxXElvimexCM030MCLLib {
                 // If GetOcx returns null or the cast fails, the exception is discarded and ocx
                 // stays null. Every property and method then throws InvalidActiveXStateException
                 // instead of reaching the control.
-                ocx = ((XElvimexCM030MCLLib._DXElvimexCam)(this.GetOcx()));
+                ocx = (XElvimexCM030MCLLib._DXElvimexCam)this.GetOcx();
             }
             catch (Exception) {
             }

@@ -125,7 +125,7 @@ namespace XElvimexCM030MCLLib
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
                         // Helpers registered for other events leave this field null and are
                         // skipped.
-                        if ((eventSinkHelper.m_OnlineStatusChangedDelegate != null && eventSinkHelper.m_OnlineStatusChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_OnlineStatusChangedDelegate != null && eventSinkHelper.m_OnlineStatusChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -203,7 +203,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_SynchronizationStatusChangedDelegate != null && eventSinkHelper.m_SynchronizationStatusChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_SynchronizationStatusChangedDelegate != null && eventSinkHelper.m_SynchronizationStatusChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -273,7 +273,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_SendingToCameraStatusChangedDelegate != null && eventSinkHelper.m_SendingToCameraStatusChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_SendingToCameraStatusChangedDelegate != null && eventSinkHelper.m_SendingToCameraStatusChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -342,7 +342,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ReceivingFromCameraStatusChangedDelegate != null && eventSinkHelper.m_ReceivingFromCameraStatusChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ReceivingFromCameraStatusChangedDelegate != null && eventSinkHelper.m_ReceivingFromCameraStatusChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -411,7 +411,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_CommPortChangedDelegate != null && eventSinkHelper.m_CommPortChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_CommPortChangedDelegate != null && eventSinkHelper.m_CommPortChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -480,7 +480,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ModelNameChangedDelegate != null && eventSinkHelper.m_ModelNameChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ModelNameChangedDelegate != null && eventSinkHelper.m_ModelNameChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -548,7 +548,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_CameraIDChangedDelegate != null && eventSinkHelper.m_CameraIDChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_CameraIDChangedDelegate != null && eventSinkHelper.m_CameraIDChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -616,7 +616,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_FirmwareVersionChangedDelegate != null && eventSinkHelper.m_FirmwareVersionChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_FirmwareVersionChangedDelegate != null && eventSinkHelper.m_FirmwareVersionChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -685,7 +685,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_UserIDChangedDelegate != null && eventSinkHelper.m_UserIDChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_UserIDChangedDelegate != null && eventSinkHelper.m_UserIDChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -753,7 +753,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ShutterModeChangedDelegate != null && eventSinkHelper.m_ShutterModeChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ShutterModeChangedDelegate != null && eventSinkHelper.m_ShutterModeChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -821,7 +821,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ShutterSpeedChangedDelegate != null && eventSinkHelper.m_ShutterSpeedChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ShutterSpeedChangedDelegate != null && eventSinkHelper.m_ShutterSpeedChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -888,7 +888,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ProgrammableExposureChangedDelegate != null && eventSinkHelper.m_ProgrammableExposureChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ProgrammableExposureChangedDelegate != null && eventSinkHelper.m_ProgrammableExposureChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -957,7 +957,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_TriggerModeChangedDelegate != null && eventSinkHelper.m_TriggerModeChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_TriggerModeChangedDelegate != null && eventSinkHelper.m_TriggerModeChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1025,7 +1025,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_TriggerPolarityChangedDelegate != null && eventSinkHelper.m_TriggerPolarityChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_TriggerPolarityChangedDelegate != null && eventSinkHelper.m_TriggerPolarityChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1093,7 +1093,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_TriggerInputChangedDelegate != null && eventSinkHelper.m_TriggerInputChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_TriggerInputChangedDelegate != null && eventSinkHelper.m_TriggerInputChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1161,7 +1161,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_BitAllocationChangedDelegate != null && eventSinkHelper.m_BitAllocationChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_BitAllocationChangedDelegate != null && eventSinkHelper.m_BitAllocationChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1229,7 +1229,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_ScanFormatChangedDelegate != null && eventSinkHelper.m_ScanFormatChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_ScanFormatChangedDelegate != null && eventSinkHelper.m_ScanFormatChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1297,7 +1297,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_VBinningChangedDelegate != null && eventSinkHelper.m_VBinningChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_VBinningChangedDelegate != null && eventSinkHelper.m_VBinningChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1364,7 +1364,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_GainLevelChangedDelegate != null && eventSinkHelper.m_GainLevelChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_GainLevelChangedDelegate != null && eventSinkHelper.m_GainLevelChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1431,7 +1431,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_BlackLevelChangedDelegate != null && eventSinkHelper.m_BlackLevelChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_BlackLevelChangedDelegate != null && eventSinkHelper.m_BlackLevelChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -1500,7 +1500,7 @@ namespace XElvimexCM030MCLLib
                     for (index = 0; index < count; index++)
                     {
                         _DXElvimexCamEvents_SinkHelper eventSinkHelper = (_DXElvimexCamEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        if ((eventSinkHelper.m_EEPROMAreaChangedDelegate != null && eventSinkHelper.m_EEPROMAreaChangedDelegate.Equals(eventHandler)))
+                        if (eventSinkHelper.m_EEPROMAreaChangedDelegate != null && eventSinkHelper.m_EEPROMAreaChangedDelegate.Equals(eventHandler))
                         {
                             // Remove the sink helper from the array list.
                             m_aEventSinkHelpers.RemoveAt(index);

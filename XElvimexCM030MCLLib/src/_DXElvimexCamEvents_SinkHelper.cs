@@ -43,7 +43,7 @@ namespace XElvimexCM030MCLLib
         /// </summary>
         public void OnlineStatusChanged()
         {
-            if ((m_OnlineStatusChangedDelegate != null))
+            if (m_OnlineStatusChangedDelegate != null)
             {
                 // Any exception a handler throws comes out of this call and passes back to the COM
                 // caller that raised the event. No handler exception is caught here.
@@ -58,7 +58,7 @@ namespace XElvimexCM030MCLLib
         /// </summary>
         public void SynchronizationStatusChanged()
         {
-            if ((m_SynchronizationStatusChangedDelegate != null))
+            if (m_SynchronizationStatusChangedDelegate != null)
             {
                 m_SynchronizationStatusChangedDelegate();
             }
@@ -66,7 +66,7 @@ namespace XElvimexCM030MCLLib
 
         public void SendingToCameraStatusChanged()
         {
-            if ((m_SendingToCameraStatusChangedDelegate != null))
+            if (m_SendingToCameraStatusChangedDelegate != null)
             {
                 m_SendingToCameraStatusChangedDelegate();
             }
@@ -74,7 +74,7 @@ namespace XElvimexCM030MCLLib
 
         public void ReceivingFromCameraStatusChanged()
         {
-            if ((m_ReceivingFromCameraStatusChangedDelegate != null))
+            if (m_ReceivingFromCameraStatusChangedDelegate != null)
             {
                 m_ReceivingFromCameraStatusChangedDelegate();
             }
@@ -82,7 +82,7 @@ namespace XElvimexCM030MCLLib
 
         public void CommPortChanged()
         {
-            if ((m_CommPortChangedDelegate != null))
+            if (m_CommPortChangedDelegate != null)
             {
                 m_CommPortChangedDelegate();
             }
@@ -90,7 +90,7 @@ namespace XElvimexCM030MCLLib
 
         public void ModelNameChanged()
         {
-            if ((m_ModelNameChangedDelegate != null))
+            if (m_ModelNameChangedDelegate != null)
             {
                 m_ModelNameChangedDelegate();
             }
@@ -98,7 +98,7 @@ namespace XElvimexCM030MCLLib
 
         public void CameraIDChanged()
         {
-            if ((m_CameraIDChangedDelegate != null))
+            if (m_CameraIDChangedDelegate != null)
             {
                 m_CameraIDChangedDelegate();
             }
@@ -106,7 +106,7 @@ namespace XElvimexCM030MCLLib
 
         public void FirmwareVersionChanged()
         {
-            if ((m_FirmwareVersionChangedDelegate != null))
+            if (m_FirmwareVersionChangedDelegate != null)
             {
                 m_FirmwareVersionChangedDelegate();
             }
@@ -114,7 +114,7 @@ namespace XElvimexCM030MCLLib
 
         public void UserIDChanged()
         {
-            if ((m_UserIDChangedDelegate != null))
+            if (m_UserIDChangedDelegate != null)
             {
                 m_UserIDChangedDelegate();
             }
@@ -122,7 +122,7 @@ namespace XElvimexCM030MCLLib
 
         public void ShutterModeChanged()
         {
-            if ((m_ShutterModeChangedDelegate != null))
+            if (m_ShutterModeChangedDelegate != null)
             {
                 m_ShutterModeChangedDelegate();
             }
@@ -130,7 +130,7 @@ namespace XElvimexCM030MCLLib
 
         public void ShutterSpeedChanged()
         {
-            if ((m_ShutterSpeedChangedDelegate != null))
+            if (m_ShutterSpeedChangedDelegate != null)
             {
                 m_ShutterSpeedChangedDelegate();
             }
@@ -138,7 +138,7 @@ namespace XElvimexCM030MCLLib
 
         public void ProgrammableExposureChanged()
         {
-            if ((m_ProgrammableExposureChangedDelegate != null))
+            if (m_ProgrammableExposureChangedDelegate != null)
             {
                 m_ProgrammableExposureChangedDelegate();
             }
@@ -146,7 +146,7 @@ namespace XElvimexCM030MCLLib
 
         public void TriggerModeChanged()
         {
-            if ((m_TriggerModeChangedDelegate != null))
+            if (m_TriggerModeChangedDelegate != null)
             {
                 m_TriggerModeChangedDelegate();
             }
@@ -154,7 +154,7 @@ namespace XElvimexCM030MCLLib
 
         public void TriggerPolarityChanged()
         {
-            if ((m_TriggerPolarityChangedDelegate != null))
+            if (m_TriggerPolarityChangedDelegate != null)
             {
                 m_TriggerPolarityChangedDelegate();
             }
@@ -162,7 +162,7 @@ namespace XElvimexCM030MCLLib
 
         public void TriggerInputChanged()
         {
-            if ((m_TriggerInputChangedDelegate != null))
+            if (m_TriggerInputChangedDelegate != null)
             {
                 m_TriggerInputChangedDelegate();
             }
@@ -170,7 +170,7 @@ namespace XElvimexCM030MCLLib
 
         public void BitAllocationChanged()
         {
-            if ((m_BitAllocationChangedDelegate != null))
+            if (m_BitAllocationChangedDelegate != null)
             {
                 m_BitAllocationChangedDelegate();
             }
@@ -178,7 +178,7 @@ namespace XElvimexCM030MCLLib
 
         public void ScanFormatChanged()
         {
-            if ((m_ScanFormatChangedDelegate != null))
+            if (m_ScanFormatChangedDelegate != null)
             {
                 m_ScanFormatChangedDelegate();
             }
@@ -186,7 +186,7 @@ namespace XElvimexCM030MCLLib
 
         public void VBinningChanged()
         {
-            if ((m_VBinningChangedDelegate != null))
+            if (m_VBinningChangedDelegate != null)
             {
                 m_VBinningChangedDelegate();
             }
@@ -194,7 +194,7 @@ namespace XElvimexCM030MCLLib
 
         public void GainLevelChanged()
         {
-            if ((m_GainLevelChangedDelegate != null))
+            if (m_GainLevelChangedDelegate != null)
             {
                 m_GainLevelChangedDelegate();
             }
@@ -202,7 +202,7 @@ namespace XElvimexCM030MCLLib
 
         public void BlackLevelChanged()
         {
-            if ((m_BlackLevelChangedDelegate != null))
+            if (m_BlackLevelChangedDelegate != null)
             {
                 m_BlackLevelChangedDelegate();
             }
@@ -210,7 +210,7 @@ namespace XElvimexCM030MCLLib
 
         public void EEPROMAreaChanged()
         {
-            if ((m_EEPROMAreaChangedDelegate != null))
+            if (m_EEPROMAreaChangedDelegate != null)
             {
                 m_EEPROMAreaChangedDelegate();
             }
