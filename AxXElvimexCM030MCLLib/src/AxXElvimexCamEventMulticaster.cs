@@ -29,105 +29,85 @@ namespace AxXElvimexCM030MCLLib
         public virtual void OnlineStatusChanged() {
             // A fresh EventArgs is created per call rather than sharing EventArgs.Empty; the
             // arguments hold no data either way.
-            System.EventArgs e = new System.EventArgs();
             // Passing parent as sender makes handlers see the control, not this sink, as the event
             // source.
-            parent.RaiseOnOnlineStatusChanged(parent, e);
+            parent.RaiseOnOnlineStatusChanged(parent, new System.EventArgs());
         }
 
         public virtual void SynchronizationStatusChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSynchronizationStatusChanged(parent, e);
+            parent.RaiseOnSynchronizationStatusChanged(parent, new System.EventArgs());
         }
         
         public virtual void SendingToCameraStatusChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSendingToCameraStatusChanged(parent, e);
+            parent.RaiseOnSendingToCameraStatusChanged(parent, new System.EventArgs());
         }
         
         public virtual void ReceivingFromCameraStatusChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnReceivingFromCameraStatusChanged(parent, e);
+            parent.RaiseOnReceivingFromCameraStatusChanged(parent, new System.EventArgs());
         }
         
         public virtual void CommPortChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCommPortChanged(parent, e);
+            parent.RaiseOnCommPortChanged(parent, new System.EventArgs());
         }
         
         public virtual void ModelNameChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnModelNameChanged(parent, e);
+            parent.RaiseOnModelNameChanged(parent, new System.EventArgs());
         }
         
         public virtual void CameraIDChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCameraIDChanged(parent, e);
+            parent.RaiseOnCameraIDChanged(parent, new System.EventArgs());
         }
         
         public virtual void FirmwareVersionChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnFirmwareVersionChanged(parent, e);
+            parent.RaiseOnFirmwareVersionChanged(parent, new System.EventArgs());
         }
         
         public virtual void UserIDChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnUserIDChanged(parent, e);
+            parent.RaiseOnUserIDChanged(parent, new System.EventArgs());
         }
         
         public virtual void ShutterModeChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnShutterModeChanged(parent, e);
+            parent.RaiseOnShutterModeChanged(parent, new System.EventArgs());
         }
         
         public virtual void ShutterSpeedChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnShutterSpeedChanged(parent, e);
+            parent.RaiseOnShutterSpeedChanged(parent, new System.EventArgs());
         }
         
         public virtual void ProgrammableExposureChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnProgrammableExposureChanged(parent, e);
+            parent.RaiseOnProgrammableExposureChanged(parent, new System.EventArgs());
         }
         
         public virtual void TriggerModeChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnTriggerModeChanged(parent, e);
+            parent.RaiseOnTriggerModeChanged(parent, new System.EventArgs());
         }
         
         public virtual void TriggerPolarityChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnTriggerPolarityChanged(parent, e);
+            parent.RaiseOnTriggerPolarityChanged(parent, new System.EventArgs());
         }
         
         public virtual void TriggerInputChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnTriggerInputChanged(parent, e);
+            parent.RaiseOnTriggerInputChanged(parent, new System.EventArgs());
         }
         
         public virtual void BitAllocationChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnBitAllocationChanged(parent, e);
+            parent.RaiseOnBitAllocationChanged(parent, new System.EventArgs());
         }
         
         public virtual void ScanFormatChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnScanFormatChanged(parent, e);
+            parent.RaiseOnScanFormatChanged(parent, new System.EventArgs());
         }
         
         public virtual void VBinningChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnVBinningChanged(parent, e);
+            parent.RaiseOnVBinningChanged(parent, new System.EventArgs());
         }
         
         public virtual void GainLevelChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnGainLevelChanged(parent, e);
+            parent.RaiseOnGainLevelChanged(parent, new System.EventArgs());
         }
         
         public virtual void BlackLevelChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnBlackLevelChanged(parent, e);
+            parent.RaiseOnBlackLevelChanged(parent, new System.EventArgs());
         }
         
         /// <summary>
@@ -135,8 +115,7 @@ namespace AxXElvimexCM030MCLLib
         /// before it reaches the control.
         /// </summary>
         public virtual void EEPROMAreaChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnEEPROMAreaChanged(parent, e);
+            parent.RaiseOnEEPROMAreaChanged(parent, new System.EventArgs());
         }
     }
 }
