@@ -44,14 +44,13 @@ namespace XElvimexCM030MCLLib
             // The GUID is the interface ID handed to FindConnectionPoint. All events are served by
             // the one connection point it selects, so changing any part of it points every
             // subscription at a different outgoing interface.
-            Guid tmp = new Guid(0x7361F90E, 0x5C60, 0x472E, 0x8C, 0x1C, 0x7C, 0x02, 0xFD, 0x71, 0x23, 0x1b);
+            Guid eventsInterfaceId = new Guid(0x7361F90E, 0x5C60, 0x472E, 0x8C, 0x1C, 0x7C, 0x02, 0xFD, 0x71, 0x23, 0x1b);
             // A failed lookup throws before m_ConnectionPoint is assigned, so that field stays
             // null and the next add_ call tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pConnectionPoint);
+            m_ConnectionPoint = pConnectionPoint;
             // Create the list of sinks
             m_aEventSinkHelpers = new ArrayList();
-            return;
         }
         #endregion
 
@@ -1556,7 +1555,6 @@ namespace XElvimexCM030MCLLib
         public _DXElvimexCamEvents_EventProvider(object objectWithConnectionPoints)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)objectWithConnectionPoints;
-            return;
         }
         /// <summary>
         /// Unadvises every sink still advised and releases the connection point, so that the
